@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace PSTaskDialog
+{
+    public class CommandButton : Button
+    {
+    }
+}
