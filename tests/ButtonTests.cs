@@ -13,7 +13,7 @@ public class ButtonTests
         ButtonControl control = new ButtonControl();
         CommandButton button = Assert.IsType<CommandButton>(Assert.Single(control.Controls));
         Assert.Equal(new Point(1, 1), button.Location);
-        Assert.Equal(control.Width - 16, button.Width);
+        Assert.Equal(new Size(control.Width - 16, control.Height - 4), button.Size);
         control.Text = "Save";
         Assert.Equal("Save", button.Text);
         Assert.Equal("Save", control.Text);

@@ -18,7 +18,7 @@ namespace PSTaskDialog.GUI
             InitializeComponent();
             button = StaticButtonFactory.createMenuButton(this, 1, j.bt(1427467300));
             button.Click += new EventHandler(OnClick);
-            button.MinimumSize = new Size(200, 39);
+            button.MinimumSize = new Size(200, 35);
         }
 
         event EventHandler onClick;
